@@ -1,0 +1,23 @@
+using Celeste;
+using Celeste.Mod.Entities;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Monocle;
+
+namespace Celeste.Mod.EsotericaGym.Entities;
+
+[CustomEntity("EsotericaGym/EsotericEntity")]
+public class EsotericEntity : Entity {
+    private readonly MTexture WhatTheFuckWhyIsFusionCollabHereHelp;
+    private readonly string PasswordName;
+
+    public EsotericEntity(EntityData data, Vector2 offset) : base(data.Position + offset) {
+        PasswordName = data.Attr("password", "daisytwicesoyoucantbruteforceit");
+        WhatTheFuckWhyIsFusionCollabHereHelp = GFX.Game["bgs/MySecretAlt/EsoGym/fusionicon"];
+    }
+
+    public override void Render() {
+        base.Render();
+        WhatTheFuckWhyIsFusionCollabHereHelp.DrawCentered(Position);
+    }
+}

@@ -1,0 +1,6 @@
+using Celeste.Mod;
+
+namespace Celeste.Mod.EsotericaGym;
+
+public class EsotericaGymModuleSession : EverestModuleSession {
+}
