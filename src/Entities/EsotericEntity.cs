@@ -8,16 +8,16 @@ namespace Celeste.Mod.EsotericaGym.Entities;
 
 [CustomEntity("EsotericaGym/EsotericEntity")]
 public class EsotericEntity : Entity {
-    private readonly MTexture WhatTheFuckWhyIsFusionCollabHereHelp;
+    private readonly MTexture FusionIcon;
     private readonly string PasswordName;
 
     public EsotericEntity(EntityData data, Vector2 offset) : base(data.Position + offset) {
         PasswordName = data.Attr("password", "daisytwicesoyoucantbruteforceit");
-        WhatTheFuckWhyIsFusionCollabHereHelp = GFX.Game["bgs/MySecretAlt/EsoGym/fusionicon"];
+        FusionIcon = GFX.Game["bgs/MySecretAlt/EsoGym/fusionicon"];
     }
 
     public override void Render() {
         base.Render();
-        WhatTheFuckWhyIsFusionCollabHereHelp.DrawCentered(Position);
+        FusionIcon.DrawCentered(Position);
     }
 }
