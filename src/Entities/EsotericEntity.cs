@@ -9,10 +9,10 @@ namespace Celeste.Mod.EsotericaGym.Entities;
 [CustomEntity("EsotericaGym/EsotericEntity")]
 public class EsotericEntity : Entity {
     private readonly MTexture FusionIcon;
-    private readonly string PasswordName;
+    private readonly string Password;
 
     public EsotericEntity(EntityData data, Vector2 offset) : base(data.Position + offset) {
-        PasswordName = data.Attr("password", "daisytwicesoyoucantbruteforceit");
+        Password = data.Attr("password", "daisytwicesoyoucantbruteforceit");
         FusionIcon = GFX.Game["bgs/MySecretAlt/EsoGym/fusionicon"];
     }
 
